@@ -16,6 +16,13 @@ namespace APLClasses
 {
     public partial class Primitives : IDisposable
     {
+        private static ToDyalog b;
+        private int d;
+
+        public void Dispose()
+        {
+        }
+
         private int __nb4e08a37812e71d5a920cacb()
         {
             return d;
