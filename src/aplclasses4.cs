@@ -16,7 +16,7 @@ namespace APLClasses
 {
     public partial class Primitives : IDisposable
     {
-        private static ToDyalog b;
+        private static ToDyalog bridge;
         private int d;
 
         public void Dispose()
@@ -43,7 +43,7 @@ namespace APLClasses
             _ = Dyalog.DyalogLocalBridgeLoader.a;
             // Registers this assembly and class with the interpreter bridge; g runs only after
             // registration.
-            b = new ToDyalog(
+            bridge = new ToDyalog(
                 System.Reflection.Assembly.GetExecutingAssembly(),
                 "aplclasses4",
                 "APLClasses.Primitives", 1,
